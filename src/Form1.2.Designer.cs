@@ -150,11 +150,11 @@ namespace AL3644kit {
             this.tableLayoutPanel17.ColumnStyles.Add( new ColumnStyle( SizeType.Absolute, 80F ) );
             this.tableLayoutPanel17.ColumnStyles.Add( new ColumnStyle( SizeType.Absolute, 70F ) );
             this.tableLayoutPanel17.ColumnStyles.Add( new ColumnStyle( SizeType.Absolute, 70F ) );
-            this.tableLayoutPanel17.Controls.Add( this.lb_03, 5, 1 );
+            this.tableLayoutPanel17.Controls.Add( this.lb_03, 4, 1 );
             this.tableLayoutPanel17.Controls.Add( this.btn_03_led1to2, 0, 1 );
             this.tableLayoutPanel17.Controls.Add( this.tbox_03_diode, 3, 1 );
             this.tableLayoutPanel17.Controls.Add( this.tbox_03_brc, 3, 0 );
-            this.tableLayoutPanel17.Controls.Add( this.btn_03_write, 5, 0 );
+            this.tableLayoutPanel17.Controls.Add( this.btn_03_write, 4, 0 );
             this.tableLayoutPanel17.Controls.Add( this.label62, 2, 1 );
             this.tableLayoutPanel17.Controls.Add( this.label61, 2, 0 );
             this.tableLayoutPanel17.Controls.Add( this.label60, 1, 1 );

@@ -776,7 +776,7 @@ namespace AL3644kit
             tableLayoutPanel10.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
             tableLayoutPanel10.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             tableLayoutPanel10.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
-            tableLayoutPanel10.Controls.Add(cbox_reread, 4, 0);
+            tableLayoutPanel10.Controls.Add(cbox_reread, 3, 0);
             tableLayoutPanel10.Controls.Add(lb_hid_status, 1, 0);
             tableLayoutPanel10.Controls.Add(tbox_status, 2, 0);
             tableLayoutPanel10.Dock = DockStyle.Bottom;
@@ -1135,6 +1135,728 @@ namespace AL3644kit
             cbox_09_ntc_threadhold.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
             cbox_09_ntc_threadhold.FormattingEnabled = true;
             cbox_09_ntc_threadhold.Items.AddRange(new object[] { "\"000\"-200mV", "\"001\"-300mV", "\"010\"-400mV", "\"011\"-500mV", "\"100\"-600mV", "\"101\"-700mV", "\"110\"-800mV", "\"111\"-900mV" });
+        }
+
+        /// <summary>
+        /// Lays out the flags (0x0A/0x0B), I2C and last flash (0x0D) parts, then the form itself.
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            cbox_09_ntc_threadhold.Location = new Point(200, 19);
+            cbox_09_ntc_threadhold.Margin = new Padding(3, 0, 3, 0);
+            cbox_09_ntc_threadhold.Name = "cbox_09_ntc_threadhold";
+            cbox_09_ntc_threadhold.Size = new Size(73, 20);
+            cbox_09_ntc_threadhold.TabIndex = 10;
+            cbox_09_ntc_threadhold.Text = "\"000\"-200mV";
+            cbox_09_ntc_threadhold.SelectedIndexChanged += new EventHandler(cbox_09_ntc_threadhold_SelectedIndexChanged);
+            // 
+            // label4
+            // 
+            label4.AutoSize = true;
+            label4.Dock = DockStyle.Top;
+            label4.Location = new Point(0, 0);
+            label4.Name = "label4";
+            label4.Padding = new Padding(5, 5, 0, 0);
+            label4.Size = new Size(128, 17);
+            label4.TabIndex = 2;
+            label4.Text = "Reg:0x09 Temp Register";
+            // 
+            // panel3
+            // 
+            panel3.Controls.Add(tableLayoutPanel4);
+            panel3.Controls.Add(label10);
+            panel3.Dock = DockStyle.Fill;
+            panel3.Location = new Point(5, 251);
+            panel3.Margin = new Padding(3, 0, 3, 0);
+            panel3.Name = "panel3";
+            panel3.Size = new Size(479, 101);
+            panel3.TabIndex = 2;
+            // 
+            // tableLayoutPanel4
+            // 
+            tableLayoutPanel4.ColumnCount = 2;
+            tableLayoutPanel4.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel4.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
+            tableLayoutPanel4.Controls.Add(tableLayoutPanel5, 0, 0);
+            tableLayoutPanel4.Controls.Add(tableLayoutPanel6, 1, 0);
+            tableLayoutPanel4.Dock = DockStyle.Bottom;
+            tableLayoutPanel4.Location = new Point(0, 21);
+            tableLayoutPanel4.Margin = new Padding(0);
+            tableLayoutPanel4.Name = "tableLayoutPanel4";
+            tableLayoutPanel4.RowCount = 1;
+            tableLayoutPanel4.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            tableLayoutPanel4.Size = new Size(479, 80);
+            tableLayoutPanel4.TabIndex = 1;
+            // 
+            // tableLayoutPanel5
+            // 
+            tableLayoutPanel5.ColumnCount = 4;
+            tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.Controls.Add(ckbox_txint, 0, 0);
+            tableLayoutPanel5.Controls.Add(ckbox_led1short, 1, 0);
+            tableLayoutPanel5.Controls.Add(ckbox_led2short, 2, 0);
+            tableLayoutPanel5.Controls.Add(ckbox_icl, 3, 0);
+            tableLayoutPanel5.Controls.Add(ckbox_tsd, 0, 1);
+            tableLayoutPanel5.Controls.Add(ckbox_uvlo, 1, 1);
+            tableLayoutPanel5.Controls.Add(ckbox_timeout, 2, 1);
+            tableLayoutPanel5.Controls.Add(ckbox_outshort, 3, 1);
+            tableLayoutPanel5.Controls.Add(ckbox_ntcshort, 0, 2);
+            tableLayoutPanel5.Controls.Add(ckbox_ntcopen, 1, 2);
+            tableLayoutPanel5.Controls.Add(ckbox_ivfm, 2, 2);
+            tableLayoutPanel5.Controls.Add(ckbox_ovp, 3, 2);
+            tableLayoutPanel5.Controls.Add(ckbox_temptrip, 0, 3);
+            tableLayoutPanel5.Dock = DockStyle.Fill;
+            tableLayoutPanel5.Location = new Point(0, 0);
+            tableLayoutPanel5.Margin = new Padding(0);
+            tableLayoutPanel5.Name = "tableLayoutPanel5";
+            tableLayoutPanel5.RowCount = 4;
+            tableLayoutPanel5.RowStyles.Add(new RowStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.RowStyles.Add(new RowStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.RowStyles.Add(new RowStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.RowStyles.Add(new RowStyle(SizeType.Percent, 25F));
+            tableLayoutPanel5.Size = new Size(379, 80);
+            tableLayoutPanel5.TabIndex = 0;
+            // 
+            // ckbox_txint
+            // 
+            ckbox_txint.AutoCheck = false;
+            ckbox_txint.AutoSize = true;
+            ckbox_txint.Dock = DockStyle.Fill;
+            ckbox_txint.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_txint.Location = new Point(3, 3);
+            ckbox_txint.Name = "ckbox_txint";
+            ckbox_txint.Size = new Size(89, 15);
+            ckbox_txint.TabIndex = 0;
+            ckbox_txint.Text = "TX INT";
+            ckbox_txint.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_led1short
+            // 
+            ckbox_led1short.AutoCheck = false;
+            ckbox_led1short.AutoSize = true;
+            ckbox_led1short.Dock = DockStyle.Fill;
+            ckbox_led1short.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_led1short.Location = new Point(98, 3);
+            ckbox_led1short.Name = "ckbox_led1short";
+            ckbox_led1short.Size = new Size(89, 15);
+            ckbox_led1short.TabIndex = 1;
+            ckbox_led1short.Text = "LED1 Short";
+            ckbox_led1short.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_led2short
+            // 
+            ckbox_led2short.AutoCheck = false;
+            ckbox_led2short.AutoSize = true;
+            ckbox_led2short.Dock = DockStyle.Fill;
+            ckbox_led2short.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_led2short.Location = new Point(193, 3);
+            ckbox_led2short.Name = "ckbox_led2short";
+            ckbox_led2short.Size = new Size(89, 15);
+            ckbox_led2short.TabIndex = 2;
+            ckbox_led2short.Text = "LED2 Short";
+            ckbox_led2short.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_icl
+            // 
+            ckbox_icl.AutoCheck = false;
+            ckbox_icl.AutoSize = true;
+            ckbox_icl.Dock = DockStyle.Fill;
+            ckbox_icl.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_icl.Location = new Point(288, 3);
+            ckbox_icl.Name = "ckbox_icl";
+            ckbox_icl.Size = new Size(89, 15);
+            ckbox_icl.TabIndex = 3;
+            ckbox_icl.Text = "ICL";
+            ckbox_icl.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_tsd
+            // 
+            ckbox_tsd.AutoCheck = false;
+            ckbox_tsd.AutoSize = true;
+            ckbox_tsd.Dock = DockStyle.Fill;
+            ckbox_tsd.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_tsd.Location = new Point(3, 23);
+            ckbox_tsd.Name = "ckbox_tsd";
+            ckbox_tsd.Size = new Size(89, 15);
+            ckbox_tsd.TabIndex = 4;
+            ckbox_tsd.Text = "TSD";
+            ckbox_tsd.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_uvlo
+            // 
+            ckbox_uvlo.AutoCheck = false;
+            ckbox_uvlo.AutoSize = true;
+            ckbox_uvlo.Dock = DockStyle.Fill;
+            ckbox_uvlo.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_uvlo.Location = new Point(98, 23);
+            ckbox_uvlo.Name = "ckbox_uvlo";
+            ckbox_uvlo.Size = new Size(89, 15);
+            ckbox_uvlo.TabIndex = 5;
+            ckbox_uvlo.Text = "UVLO";
+            ckbox_uvlo.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_timeout
+            // 
+            ckbox_timeout.AutoCheck = false;
+            ckbox_timeout.AutoSize = true;
+            ckbox_timeout.Dock = DockStyle.Fill;
+            ckbox_timeout.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_timeout.Location = new Point(193, 23);
+            ckbox_timeout.Name = "ckbox_timeout";
+            ckbox_timeout.Size = new Size(89, 15);
+            ckbox_timeout.TabIndex = 6;
+            ckbox_timeout.Text = "Time-out";
+            ckbox_timeout.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_outshort
+            // 
+            ckbox_outshort.AutoCheck = false;
+            ckbox_outshort.AutoSize = true;
+            ckbox_outshort.Dock = DockStyle.Fill;
+            ckbox_outshort.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_outshort.Location = new Point(288, 23);
+            ckbox_outshort.Name = "ckbox_outshort";
+            ckbox_outshort.Size = new Size(89, 15);
+            ckbox_outshort.TabIndex = 7;
+            ckbox_outshort.Text = "VOUT Short";
+            ckbox_outshort.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_ntcshort
+            // 
+            ckbox_ntcshort.AutoCheck = false;
+            ckbox_ntcshort.AutoSize = true;
+            ckbox_ntcshort.Dock = DockStyle.Fill;
+            ckbox_ntcshort.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_ntcshort.Location = new Point(3, 43);
+            ckbox_ntcshort.Name = "ckbox_ntcshort";
+            ckbox_ntcshort.Size = new Size(89, 15);
+            ckbox_ntcshort.TabIndex = 8;
+            ckbox_ntcshort.Text = "NTC Short";
+            ckbox_ntcshort.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_ntcopen
+            // 
+            ckbox_ntcopen.AutoCheck = false;
+            ckbox_ntcopen.AutoSize = true;
+            ckbox_ntcopen.Dock = DockStyle.Fill;
+            ckbox_ntcopen.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_ntcopen.Location = new Point(98, 43);
+            ckbox_ntcopen.Name = "ckbox_ntcopen";
+            ckbox_ntcopen.Size = new Size(89, 15);
+            ckbox_ntcopen.TabIndex = 9;
+            ckbox_ntcopen.Text = "NTC Open";
+            ckbox_ntcopen.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_ivfm
+            // 
+            ckbox_ivfm.AutoCheck = false;
+            ckbox_ivfm.AutoSize = true;
+            ckbox_ivfm.Dock = DockStyle.Fill;
+            ckbox_ivfm.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_ivfm.Location = new Point(193, 43);
+            ckbox_ivfm.Name = "ckbox_ivfm";
+            ckbox_ivfm.Size = new Size(89, 15);
+            ckbox_ivfm.TabIndex = 10;
+            ckbox_ivfm.Text = "IVFM";
+            ckbox_ivfm.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_ovp
+            // 
+            ckbox_ovp.AutoCheck = false;
+            ckbox_ovp.AutoSize = true;
+            ckbox_ovp.Dock = DockStyle.Fill;
+            ckbox_ovp.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_ovp.Location = new Point(288, 43);
+            ckbox_ovp.Name = "ckbox_ovp";
+            ckbox_ovp.Size = new Size(89, 15);
+            ckbox_ovp.TabIndex = 11;
+            ckbox_ovp.Text = "OVP";
+            ckbox_ovp.UseVisualStyleBackColor = true;
+            // 
+            // ckbox_temptrip
+            // 
+            ckbox_temptrip.AutoCheck = false;
+            ckbox_temptrip.AutoSize = true;
+            ckbox_temptrip.Dock = DockStyle.Fill;
+            ckbox_temptrip.Font = new Font("新細明體", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
+            ckbox_temptrip.Location = new Point(3, 63);
+            ckbox_temptrip.Name = "ckbox_temptrip";
+            ckbox_temptrip.Size = new Size(89, 15);
+            ckbox_temptrip.TabIndex = 12;
+            ckbox_temptrip.Text = "Temp Trip";
+            ckbox_temptrip.UseVisualStyleBackColor = true;
+            // 
+            // tableLayoutPanel6
+            // 
+            tableLayoutPanel6.ColumnCount = 2;
+            tableLayoutPanel6.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel6.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel6.Controls.Add(label11, 0, 0);
+            tableLayoutPanel6.Controls.Add(tbox_0a, 1, 0);
+            tableLayoutPanel6.Controls.Add(label12, 0, 1);
+            tableLayoutPanel6.Controls.Add(tbox_0b, 1, 1);
+            tableLayoutPanel6.Controls.Add(btn_0a_read, 0, 2);
+            tableLayoutPanel6.SetColumnSpan(btn_0a_read, 2);
+            tableLayoutPanel6.Dock = DockStyle.Fill;
+            tableLayoutPanel6.Location = new Point(379, 0);
+            tableLayoutPanel6.Margin = new Padding(0);
+            tableLayoutPanel6.Name = "tableLayoutPanel6";
+            tableLayoutPanel6.RowCount = 3;
+            tableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333F));
+            tableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333F));
+            tableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333F));
+            tableLayoutPanel6.Size = new Size(100, 80);
+            tableLayoutPanel6.TabIndex = 1;
+            // 
+            // label11
+            // 
+            label11.AutoSize = true;
+            label11.Dock = DockStyle.Fill;
+            label11.Location = new Point(3, 0);
+            label11.Name = "label11";
+            label11.Size = new Size(34, 26);
+            label11.TabIndex = 0;
+            label11.Text = "0x0A";
+            label11.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_0a
+            // 
+            tbox_0a.Dock = DockStyle.Fill;
+            tbox_0a.Location = new Point(43, 3);
+            tbox_0a.Name = "tbox_0a";
+            tbox_0a.ReadOnly = true;
+            tbox_0a.Size = new Size(54, 22);
+            tbox_0a.TabIndex = 1;
+            tbox_0a.Text = "00";
+            tbox_0a.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label12
+            // 
+            label12.AutoSize = true;
+            label12.Dock = DockStyle.Fill;
+            label12.Location = new Point(3, 26);
+            label12.Name = "label12";
+            label12.Size = new Size(34, 26);
+            label12.TabIndex = 2;
+            label12.Text = "0x0B";
+            label12.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_0b
+            // 
+            tbox_0b.Dock = DockStyle.Fill;
+            tbox_0b.Location = new Point(43, 29);
+            tbox_0b.Name = "tbox_0b";
+            tbox_0b.ReadOnly = true;
+            tbox_0b.Size = new Size(54, 22);
+            tbox_0b.TabIndex = 3;
+            tbox_0b.Text = "00";
+            tbox_0b.TextAlign = HorizontalAlignment.Center;
+            // 
+            // btn_0a_read
+            // 
+            btn_0a_read.Dock = DockStyle.Fill;
+            btn_0a_read.Location = new Point(20, 53);
+            btn_0a_read.Margin = new Padding(20, 0, 0, 0);
+            btn_0a_read.Name = "btn_0a_read";
+            btn_0a_read.Size = new Size(80, 27);
+            btn_0a_read.TabIndex = 4;
+            btn_0a_read.Text = "READ";
+            btn_0a_read.UseVisualStyleBackColor = true;
+            btn_0a_read.Click += new EventHandler(btn_0a_read_Click);
+            // 
+            // label10
+            // 
+            label10.AutoSize = true;
+            label10.Dock = DockStyle.Top;
+            label10.Location = new Point(0, 0);
+            label10.Name = "label10";
+            label10.Padding = new Padding(5, 5, 0, 0);
+            label10.Size = new Size(170, 17);
+            label10.TabIndex = 0;
+            label10.Text = "Reg:0x0A/0x0B Flags Registers";
+            // 
+            // panel4
+            // 
+            panel4.Controls.Add(tableLayoutPanel7);
+            panel4.Controls.Add(label18);
+            panel4.Dock = DockStyle.Fill;
+            panel4.Location = new Point(5, 24);
+            panel4.Margin = new Padding(3, 0, 3, 0);
+            panel4.Name = "panel4";
+            panel4.Size = new Size(479, 64);
+            panel4.TabIndex = 3;
+            // 
+            // tableLayoutPanel7
+            // 
+            tableLayoutPanel7.ColumnCount = 1;
+            tableLayoutPanel7.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel7.Controls.Add(tableLayoutPanel8, 0, 0);
+            tableLayoutPanel7.Controls.Add(tableLayoutPanel9, 0, 1);
+            tableLayoutPanel7.Dock = DockStyle.Bottom;
+            tableLayoutPanel7.Location = new Point(0, 18);
+            tableLayoutPanel7.Margin = new Padding(0);
+            tableLayoutPanel7.Name = "tableLayoutPanel7";
+            tableLayoutPanel7.RowCount = 2;
+            tableLayoutPanel7.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            tableLayoutPanel7.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            tableLayoutPanel7.Size = new Size(479, 46);
+            tableLayoutPanel7.TabIndex = 1;
+            // 
+            // tableLayoutPanel8
+            // 
+            tableLayoutPanel8.ColumnCount = 7;
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel8.Controls.Add(label13, 0, 0);
+            tableLayoutPanel8.Controls.Add(tbox_i2c_slaveaddress, 1, 0);
+            tableLayoutPanel8.Controls.Add(label14, 2, 0);
+            tableLayoutPanel8.Controls.Add(tbox_i2c_internaladdress, 3, 0);
+            tableLayoutPanel8.Controls.Add(label15, 4, 0);
+            tableLayoutPanel8.Controls.Add(tbox_i2c_bytetoread, 5, 0);
+            tableLayoutPanel8.Controls.Add(label16, 6, 0);
+            tableLayoutPanel8.Dock = DockStyle.Fill;
+            tableLayoutPanel8.Location = new Point(0, 0);
+            tableLayoutPanel8.Margin = new Padding(0);
+            tableLayoutPanel8.Name = "tableLayoutPanel8";
+            tableLayoutPanel8.RowCount = 1;
+            tableLayoutPanel8.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            tableLayoutPanel8.Size = new Size(479, 23);
+            tableLayoutPanel8.TabIndex = 0;
+            // 
+            // label13
+            // 
+            label13.AutoSize = true;
+            label13.Dock = DockStyle.Fill;
+            label13.Location = new Point(3, 0);
+            label13.Name = "label13";
+            label13.Size = new Size(84, 23);
+            label13.TabIndex = 0;
+            label13.Text = "Slave(7-bit) 0x";
+            label13.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_i2c_slaveaddress
+            // 
+            tbox_i2c_slaveaddress.Dock = DockStyle.Fill;
+            tbox_i2c_slaveaddress.Location = new Point(90, 0);
+            tbox_i2c_slaveaddress.Margin = new Padding(0);
+            tbox_i2c_slaveaddress.Name = "tbox_i2c_slaveaddress";
+            tbox_i2c_slaveaddress.Size = new Size(40, 22);
+            tbox_i2c_slaveaddress.TabIndex = 1;
+            tbox_i2c_slaveaddress.Text = "63";
+            tbox_i2c_slaveaddress.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label14
+            // 
+            label14.AutoSize = true;
+            label14.Dock = DockStyle.Fill;
+            label14.Location = new Point(133, 0);
+            label14.Name = "label14";
+            label14.Size = new Size(94, 23);
+            label14.TabIndex = 2;
+            label14.Text = "Internal Addr 0x";
+            label14.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_i2c_internaladdress
+            // 
+            tbox_i2c_internaladdress.Dock = DockStyle.Fill;
+            tbox_i2c_internaladdress.Location = new Point(230, 0);
+            tbox_i2c_internaladdress.Margin = new Padding(0);
+            tbox_i2c_internaladdress.Name = "tbox_i2c_internaladdress";
+            tbox_i2c_internaladdress.Size = new Size(40, 22);
+            tbox_i2c_internaladdress.TabIndex = 3;
+            tbox_i2c_internaladdress.Text = "01";
+            tbox_i2c_internaladdress.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label15
+            // 
+            label15.AutoSize = true;
+            label15.Dock = DockStyle.Fill;
+            label15.Location = new Point(273, 0);
+            label15.Name = "label15";
+            label15.Size = new Size(84, 23);
+            label15.TabIndex = 4;
+            label15.Text = "Byte to Read";
+            label15.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_i2c_bytetoread
+            // 
+            tbox_i2c_bytetoread.Dock = DockStyle.Fill;
+            tbox_i2c_bytetoread.Location = new Point(360, 0);
+            tbox_i2c_bytetoread.Margin = new Padding(0);
+            tbox_i2c_bytetoread.Name = "tbox_i2c_bytetoread";
+            tbox_i2c_bytetoread.Size = new Size(40, 22);
+            tbox_i2c_bytetoread.TabIndex = 5;
+            tbox_i2c_bytetoread.Text = "1";
+            tbox_i2c_bytetoread.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label16
+            // 
+            label16.AutoSize = true;
+            label16.Dock = DockStyle.Fill;
+            label16.Location = new Point(403, 0);
+            label16.Name = "label16";
+            label16.Size = new Size(73, 23);
+            label16.TabIndex = 6;
+            label16.Text = "(decimal)";
+            label16.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // tableLayoutPanel9
+            // 
+            tableLayoutPanel9.ColumnCount = 4;
+            tableLayoutPanel9.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
+            tableLayoutPanel9.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel9.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 70F));
+            tableLayoutPanel9.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 70F));
+            tableLayoutPanel9.Controls.Add(label17, 0, 0);
+            tableLayoutPanel9.Controls.Add(tbox_i2c_data, 1, 0);
+            tableLayoutPanel9.Controls.Add(btn_i2c_read, 2, 0);
+            tableLayoutPanel9.Controls.Add(btn_i2c_write, 3, 0);
+            tableLayoutPanel9.Dock = DockStyle.Fill;
+            tableLayoutPanel9.Location = new Point(0, 23);
+            tableLayoutPanel9.Margin = new Padding(0);
+            tableLayoutPanel9.Name = "tableLayoutPanel9";
+            tableLayoutPanel9.RowCount = 1;
+            tableLayoutPanel9.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            tableLayoutPanel9.Size = new Size(479, 23);
+            tableLayoutPanel9.TabIndex = 1;
+            // 
+            // label17
+            // 
+            label17.AutoSize = true;
+            label17.Dock = DockStyle.Fill;
+            label17.Location = new Point(3, 0);
+            label17.Name = "label17";
+            label17.Size = new Size(84, 23);
+            label17.TabIndex = 0;
+            label17.Text = "Data 0x";
+            label17.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_i2c_data
+            // 
+            tbox_i2c_data.Dock = DockStyle.Fill;
+            tbox_i2c_data.Location = new Point(90, 0);
+            tbox_i2c_data.Margin = new Padding(0);
+            tbox_i2c_data.Name = "tbox_i2c_data";
+            tbox_i2c_data.Size = new Size(249, 22);
+            tbox_i2c_data.TabIndex = 1;
+            // 
+            // btn_i2c_read
+            // 
+            btn_i2c_read.Dock = DockStyle.Fill;
+            btn_i2c_read.Location = new Point(339, 0);
+            btn_i2c_read.Margin = new Padding(0);
+            btn_i2c_read.Name = "btn_i2c_read";
+            btn_i2c_read.Size = new Size(70, 23);
+            btn_i2c_read.TabIndex = 2;
+            btn_i2c_read.Text = "READ";
+            btn_i2c_read.UseVisualStyleBackColor = true;
+            btn_i2c_read.Click += new EventHandler(btn_i2c_read_Click);
+            // 
+            // btn_i2c_write
+            // 
+            btn_i2c_write.Dock = DockStyle.Fill;
+            btn_i2c_write.Location = new Point(409, 0);
+            btn_i2c_write.Margin = new Padding(0);
+            btn_i2c_write.Name = "btn_i2c_write";
+            btn_i2c_write.Size = new Size(70, 23);
+            btn_i2c_write.TabIndex = 3;
+            btn_i2c_write.Text = "WRITE";
+            btn_i2c_write.UseVisualStyleBackColor = true;
+            btn_i2c_write.Click += new EventHandler(btn_i2c_write_Click);
+            // 
+            // label18
+            // 
+            label18.AutoSize = true;
+            label18.Dock = DockStyle.Top;
+            label18.Location = new Point(0, 0);
+            label18.Name = "label18";
+            label18.Padding = new Padding(5, 5, 0, 0);
+            label18.Size = new Size(26, 17);
+            label18.TabIndex = 0;
+            label18.Text = "I2C";
+            // 
+            // panel6
+            // 
+            panel6.Controls.Add(tableLayoutPanel12);
+            panel6.Controls.Add(label21);
+            panel6.Dock = DockStyle.Fill;
+            panel6.Location = new Point(5, 354);
+            panel6.Margin = new Padding(3, 0, 3, 0);
+            panel6.Name = "panel6";
+            panel6.Size = new Size(479, 45);
+            panel6.TabIndex = 5;
+            // 
+            // tableLayoutPanel12
+            // 
+            tableLayoutPanel12.ColumnCount = 7;
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 50F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel12.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
+            tableLayoutPanel12.Controls.Add(tbox_0d, 0, 0);
+            tableLayoutPanel12.Controls.Add(label36, 1, 0);
+            tableLayoutPanel12.Controls.Add(tbox_0d_led1, 2, 0);
+            tableLayoutPanel12.Controls.Add(label35, 3, 0);
+            tableLayoutPanel12.Controls.Add(tbox_0d_led2, 4, 0);
+            tableLayoutPanel12.Controls.Add(btn_0d_read, 6, 0);
+            tableLayoutPanel12.Dock = DockStyle.Bottom;
+            tableLayoutPanel12.Location = new Point(0, 20);
+            tableLayoutPanel12.Margin = new Padding(0);
+            tableLayoutPanel12.Name = "tableLayoutPanel12";
+            tableLayoutPanel12.RowCount = 1;
+            tableLayoutPanel12.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            tableLayoutPanel12.Size = new Size(479, 25);
+            tableLayoutPanel12.TabIndex = 1;
+            // 
+            // tbox_0d
+            // 
+            tbox_0d.Dock = DockStyle.Fill;
+            tbox_0d.Location = new Point(3, 3);
+            tbox_0d.Name = "tbox_0d";
+            tbox_0d.ReadOnly = true;
+            tbox_0d.Size = new Size(44, 22);
+            tbox_0d.TabIndex = 0;
+            tbox_0d.Text = "00";
+            tbox_0d.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label36
+            // 
+            label36.AutoSize = true;
+            label36.Dock = DockStyle.Fill;
+            label36.Location = new Point(53, 0);
+            label36.Name = "label36";
+            label36.Size = new Size(34, 25);
+            label36.TabIndex = 1;
+            label36.Text = "LED1";
+            label36.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_0d_led1
+            // 
+            tbox_0d_led1.Dock = DockStyle.Fill;
+            tbox_0d_led1.Location = new Point(93, 3);
+            tbox_0d_led1.Name = "tbox_0d_led1";
+            tbox_0d_led1.ReadOnly = true;
+            tbox_0d_led1.Size = new Size(74, 22);
+            tbox_0d_led1.TabIndex = 2;
+            tbox_0d_led1.TextAlign = HorizontalAlignment.Center;
+            // 
+            // label35
+            // 
+            label35.AutoSize = true;
+            label35.Dock = DockStyle.Fill;
+            label35.Location = new Point(173, 0);
+            label35.Name = "label35";
+            label35.Size = new Size(34, 25);
+            label35.TabIndex = 3;
+            label35.Text = "LED2";
+            label35.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // tbox_0d_led2
+            // 
+            tbox_0d_led2.Dock = DockStyle.Fill;
+            tbox_0d_led2.Location = new Point(213, 3);
+            tbox_0d_led2.Name = "tbox_0d_led2";
+            tbox_0d_led2.ReadOnly = true;
+            tbox_0d_led2.Size = new Size(74, 22);
+            tbox_0d_led2.TabIndex = 4;
+            tbox_0d_led2.TextAlign = HorizontalAlignment.Center;
+            // 
+            // btn_0d_read
+            // 
+            btn_0d_read.Dock = DockStyle.Bottom;
+            btn_0d_read.Location = new Point(399, 0);
+            btn_0d_read.Margin = new Padding(0);
+            btn_0d_read.Name = "btn_0d_read";
+            btn_0d_read.Size = new Size(80, 25);
+            btn_0d_read.TabIndex = 5;
+            btn_0d_read.Text = "READ";
+            btn_0d_read.UseVisualStyleBackColor = true;
+            btn_0d_read.Click += new EventHandler(btn_0d_read_Click);
+            // 
+            // label21
+            // 
+            label21.AutoSize = true;
+            label21.Dock = DockStyle.Top;
+            label21.Location = new Point(0, 0);
+            label21.Name = "label21";
+            label21.Padding = new Padding(5, 5, 0, 0);
+            label21.Size = new Size(160, 17);
+            label21.TabIndex = 0;
+            label21.Text = "Reg:0x0D Last Flash Register";
+            // 
+            // Form1
+            // 
+            ClientSize = new Size(1008, 662);
+            Controls.Add(MainPanel);
+            Name = "Form1";
+            Text = "AL3644kit";
+            Load += new EventHandler(Form1_Load);
+            MainPanel.ResumeLayout(false);
+            panel_left.ResumeLayout(false);
+            panel17.ResumeLayout(false);
+            tableLayoutPanel22.ResumeLayout(false);
+            panel16.ResumeLayout(false);
+            tableLayoutPanel21.ResumeLayout(false);
+            panel15.ResumeLayout(false);
+            panel_06.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(tbar_06_brightness)).EndInit();
+            panel14.ResumeLayout(false);
+            tableLayoutPanel19.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(tbar_05_brightness)).EndInit();
+            panel13.ResumeLayout(false);
+            panel_04.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(tbar_04_brightness)).EndInit();
+            panel12.ResumeLayout(false);
+            tableLayoutPanel17.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(tbar_03_brightness)).EndInit();
+            panel11.ResumeLayout(false);
+            tableLayoutPanel16.ResumeLayout(false);
+            panel10.ResumeLayout(false);
+            tableLayoutPanel18.ResumeLayout(false);
+            tableLayoutPanel15.ResumeLayout(false);
+            panel_right.ResumeLayout(false);
+            tableLayoutPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox1)).EndInit();
+            panel_rightlist.ResumeLayout(false);
+            tableLayoutPanel14.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(pbox_tt)).EndInit();
+            panel8.ResumeLayout(false);
+            tableLayoutPanel13.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(numericUpDown_tx)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(numericUpDown_irstrobe)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(numericUpDown_torch)).EndInit();
+            panel7.ResumeLayout(false);
+            tableLayoutPanel11.ResumeLayout(false);
+            panel5.ResumeLayout(false);
+            tableLayoutPanel10.ResumeLayout(false);
+            panel1.ResumeLayout(false);
+            tableLayoutPanel1.ResumeLayout(false);
+            panel2.ResumeLayout(false);
+            tableLayoutPanel3.ResumeLayout(false);
+            panel3.ResumeLayout(false);
+            tableLayoutPanel4.ResumeLayout(false);
+            tableLayoutPanel5.ResumeLayout(false);
+            tableLayoutPanel6.ResumeLayout(false);
+            panel4.ResumeLayout(false);
+            tableLayoutPanel7.ResumeLayout(false);
+            tableLayoutPanel8.ResumeLayout(false);
+            tableLayoutPanel9.ResumeLayout(false);
+            panel6.ResumeLayout(false);
+            tableLayoutPanel12.ResumeLayout(false);
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }
