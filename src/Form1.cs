@@ -157,7 +157,7 @@ namespace AL3644kit
             string error = Send(slave, reg, data)
                 ?? ((back = kit.I2cRead(slave, reg, data.Length)) == null ? "no acknowledge on read back"
                 : !back.SequenceEqual(data) ? "read back " + Hex(back) : null);
-            Status($"Write {Hex(data)} to 0x{slave:X2} at 0x{reg:X2}: " + (error ?? "OK"));
+            Status($"Write 0x{slave:X2} at 0x{reg:X2}: {error ?? "OK"} (wrote {Hex(data)})");
             return error == null;
         }
 
@@ -167,7 +167,7 @@ namespace AL3644kit
             if (Write(Slave, (byte)reg, values))
                 Show(reg, values);
             else if (onErrorReread && ReadAll())
-                tbox_status.AppendText("; registers read again");
+                Status("Registers read again after: " + tbox_status.Text);
         }
 
         private bool ReadRegisters(int reg, int count)
@@ -322,7 +322,7 @@ namespace AL3644kit
             if (error != null)
                 Status("Software reset: " + error);
             else if (ReadAll())
-                Status("Software reset: the chip is back at its power-on values");
+                Status("Software reset: registers back at power-on");
         }
 
         private void pbox_tt_Click(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace AL3644kit
             tt = !tt;
             ShowPanel(0x05);
             ShowPanel(0x06);
-            Status((tt ? "AL3644TT" : "AL3644") + " selected: the torch currents follow it");
+            Status((tt ? "AL3644TT" : "AL3644") + " selected for the torch currents");
         }
 
         // ---- read-only registers ----

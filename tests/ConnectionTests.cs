@@ -28,7 +28,7 @@ namespace AL3644kit.Tests
             Type("tbox_reg01", "8C");
             Type("tbox_reg08", "35");
             Click("btn_reg_write");
-            Assert.EndsWith("OK", Status);
+            Assert.Contains(": OK", Status);
             Assert.Equal("8C", ChipValue(0x01));
             Assert.Equal("35", ChipValue(0x08));
             Assert.Equal("Flash", TextOf("lb_01_status"));
@@ -70,7 +70,7 @@ namespace AL3644kit.Tests
         public void I2cWriteThenReadStepsThroughTheRegisters()
         {
             I2cWrite("63", "08", "12 34");
-            Assert.EndsWith("OK", Status);
+            Assert.Contains(": OK", Status);
             Type("tbox_i2c_data", "");
             Type("tbox_i2c_internaladdress", "07");
             Type("tbox_i2c_bytetoread", "3");

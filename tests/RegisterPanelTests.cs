@@ -24,7 +24,7 @@ namespace AL3644kit.Tests
         {
             Assert.Equal(value, TextOf($"lb_{reg:d2}"));
             Click($"btn_{reg:d2}_write");
-            Assert.EndsWith("OK", Status);
+            Assert.Contains(": OK", Status);
             Assert.Equal(value, ChipValue(reg));
         }
 
