@@ -24,6 +24,18 @@ namespace AL3644kit.Tests
         }
 
         [Fact]
+        public void EachPanelsHexAndWriteStandInItsLastSizedColumn()
+        {
+            foreach (string panel in new[] { "03", "04", "05", "06" })
+            {
+                var table = (TableLayoutPanel)Get<Control>("lb_" + panel).Parent;
+                Assert.Equal(table.ColumnStyles.Count, table.GetColumnWidths().Length);
+                Assert.Equal(new TableLayoutPanelCellPosition(4, 1), table.GetPositionFromControl(Get<Control>("lb_" + panel)));
+                Assert.Equal(new TableLayoutPanelCellPosition(4, 0), table.GetPositionFromControl(Get<Control>("btn_" + panel + "_write")));
+            }
+        }
+
+        [Fact]
         public void TheTorchTrackBarSetsTheCodeAndCurrent()
         {
             Get<TrackBar>("tbar_05_brightness").Value = 10;
