@@ -1108,9 +1108,9 @@ namespace AL3644kit
             this.panel_04.Controls.Add(this.tbox_04_brc, 3, 0);
             this.panel_04.Controls.Add(this.btn_04_write, 4, 0);
             this.panel_04.Controls.Add(this.label63, 2, 1);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeRegisters01To04AndKit();
+            InitializeSignalsRegDataStatusIdAndTemp();
+            InitializeFlagsI2cLastFlashAndForm();
         }
 
         private System.Windows.Forms.TableLayoutPanel MainPanel;

@@ -2,7 +2,7 @@ namespace AL3644kit {
     using System.Windows.Forms;
     using System.Drawing;
     public partial class Form1 : Form {
-        private void InitializeComponentPart2() {
+        private void InitializeRegisters01To04AndKit() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( Form1 ) );
             this.panel_04.Controls.Add( this.label64, 2, 0 );
             this.panel_04.Controls.Add( this.label65, 1, 1 );

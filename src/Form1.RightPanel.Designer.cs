@@ -7,10 +7,10 @@ namespace AL3644kit
     public partial class Form1
     {
         /// <summary>
-        /// Continues the layout setup; each NTC threshold item's index equals its bit pattern, e.g.
-        /// 5 is "101".
+        /// Lays out the signal pins, Read/Write Reg Data, status, device ID (0x0C) and 0x09 parts; each NTC
+        /// threshold item's index equals its bit pattern, e.g. 5 is "101".
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSignalsRegDataStatusIdAndTemp()
         {
             tableLayoutPanel13.Controls.Add(this.btn_extstrobe, 1, 1);
             tableLayoutPanel13.Controls.Add(this.label37, 3, 1);
@@ -1140,7 +1140,7 @@ namespace AL3644kit
         /// <summary>
         /// Lays out the flags (0x0A/0x0B), I2C and last flash (0x0D) parts, then the form itself.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFlagsI2cLastFlashAndForm()
         {
             cbox_09_ntc_threadhold.Location = new Point(200, 19);
             cbox_09_ntc_threadhold.Margin = new Padding(3, 0, 3, 0);
